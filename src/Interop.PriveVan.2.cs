@@ -131,6 +131,10 @@ namespace PriveVan
 		[DispId(1610809345)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void  VbKeyBackX([In(), Out()] ref int para1, [In(), Out()] ref bool cmd);
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event __CallBack_KeyBackEventHandler KeyBack;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event __CallBack_VoiceBackEventHandler VoiceBack;
 	}
 	
 	[Guid("F6939B5F-651A-11D3-8515-004005372344")]

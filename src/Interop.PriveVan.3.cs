@@ -339,6 +339,18 @@ namespace PriveVan
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(1610809372)]
 		public virtual extern void RemoveItem([In] short Index);
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceList_KeyPressEventHandler KeyPress;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceList_KeyUpEventHandler KeyUp;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceList_KeyDownEventHandler KeyDown;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceList_DblClickEventHandler DblClick;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceList_ClickEventHandler Click;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceList_EnterDownEventHandler EnterDown;
 	}
 
 	/// <summary>
@@ -358,6 +370,10 @@ namespace PriveVan
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(1610809378)]
 		public virtual extern void Clear();
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceSelect_ClickEventHandler Click;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event __VoiceSelect_ChangeEventHandler Change;
 	}
 
 	/// <summary>
