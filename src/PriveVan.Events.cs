@@ -1,8 +1,6 @@
-using System;
-
 namespace PriveVan
 {
-  internal sealed partial class __VoiceEdit_EventProvider : __VoiceEdit_Event, IDisposable
+  internal sealed partial class __VoiceEdit_EventProvider
   {
     event __VoiceEdit_KeyPressEventHandler __VoiceEdit_Event.KeyPress
     {
@@ -29,26 +27,13 @@ namespace PriveVan
       add { add_Change(value); }
       remove { remove_Change(value); }
     }
-    /// <summary>
-    /// Unadvises every sink still attached, of every event, and releases the connection point, so
-    /// that a later add looks it up again. With nothing attached it does nothing.
-    /// </summary>
     public void Finalize()
     {
-      lock(this)
-      {
-        if (m_ConnectionPoint == null)
-          return;
-        foreach (__VoiceEdit_SinkHelper sinkHelper in m_aEventSinkHelpers)
-          m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-        m_ConnectionPoint = null;
-        m_aEventSinkHelpers = null;
-      }
+      EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__VoiceEdit_SinkHelper sinkHelper) => sinkHelper.m_dwCookie);
     }
   }
 
-  internal sealed partial class __VoiceSelect_EventProvider : __VoiceSelect_Event, IDisposable
+  internal sealed partial class __VoiceSelect_EventProvider
   {
     event __VoiceSelect_ClickEventHandler __VoiceSelect_Event.Click
     {
@@ -60,26 +45,13 @@ namespace PriveVan
       add { add_Change(value); }
       remove { remove_Change(value); }
     }
-    /// <summary>
-    /// Unadvises every sink still attached, of every event, and releases the connection point, so
-    /// that a later add looks it up again. With nothing attached it does nothing.
-    /// </summary>
     public void Finalize()
     {
-      lock(this)
-      {
-        if (m_ConnectionPoint == null)
-          return;
-        foreach (__VoiceSelect_SinkHelper sinkHelper in m_aEventSinkHelpers)
-          m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-        m_ConnectionPoint = null;
-        m_aEventSinkHelpers = null;
-      }
+      EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__VoiceSelect_SinkHelper sinkHelper) => sinkHelper.m_dwCookie);
     }
   }
 
-  internal sealed partial class __VoiceCheck_EventProvider : __VoiceCheck_Event, IDisposable
+  internal sealed partial class __VoiceCheck_EventProvider
   {
     event __VoiceCheck_ClickEventHandler __VoiceCheck_Event.Click
     {
@@ -91,43 +63,17 @@ namespace PriveVan
       add { add_Change(value); }
       remove { remove_Change(value); }
     }
-    /// <summary>
-    /// Unadvises every sink still attached, of every event, and releases the connection point, so
-    /// that a later add looks it up again. With nothing attached it does nothing.
-    /// </summary>
     public void Finalize()
     {
-      lock(this)
-      {
-        if (m_ConnectionPoint == null)
-          return;
-        foreach (__VoiceCheck_SinkHelper sinkHelper in m_aEventSinkHelpers)
-          m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-        m_ConnectionPoint = null;
-        m_aEventSinkHelpers = null;
-      }
+      EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__VoiceCheck_SinkHelper sinkHelper) => sinkHelper.m_dwCookie);
     }
   }
 
-  internal sealed partial class __Voice_EventProvider : __Voice_Event, IDisposable
+  internal sealed partial class __Voice_EventProvider
   {
-    /// <summary>
-    /// Unadvises every sink still attached, of every event, and releases the connection point, so
-    /// that a later add looks it up again. With nothing attached it does nothing.
-    /// </summary>
     public void Finalize()
     {
-      lock(this)
-      {
-        if (m_ConnectionPoint == null)
-          return;
-        foreach (__Voice_SinkHelper sinkHelper in m_aEventSinkHelpers)
-          m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-        m_ConnectionPoint = null;
-        m_aEventSinkHelpers = null;
-      }
+      EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__Voice_SinkHelper sinkHelper) => sinkHelper.m_dwCookie);
     }
   }
 }

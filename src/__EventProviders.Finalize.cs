@@ -1,92 +1,70 @@
 namespace PriveVan
 {
-    internal sealed partial class __CallBack_EventProvider
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    /// The body of every event provider's Finalize, called with the provider's own fields.
+    /// </summary>
+    internal static class EventProviders
     {
         
         /// <summary>
-        /// Unadvises every sink still attached, of every event, and releases the connection point,
-        /// so that a later add looks it up again. With nothing attached it does nothing.
+        /// Under the provider's lock, the one add and remove take, unadvises every sink still
+        /// attached, of every event, with its own cookie, and releases the connection point. Both
+        /// fields are nulled, so that a later add looks the connection point up again. With
+        /// nothing attached it does nothing.
         /// </summary>
-        public void Finalize()
+        internal static void UnadviseAll<TSinkHelper>(object provider, ref IConnectionPoint connectionPoint, ref ArrayList sinkHelpers, Func<TSinkHelper, int> cookie)
         {
-            System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(provider);
             try
             {
-                if ((m_ConnectionPoint != null))
+                if ((connectionPoint != null))
                 {
-                    foreach (__CallBack_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
+                    foreach (TSinkHelper tempSinkHelper in sinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                        connectionPoint.Unadvise(cookie(tempSinkHelper));
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(connectionPoint);
+                    connectionPoint = null;
+                    sinkHelpers = null;
                 }
             }
             finally
             {
-                System.Threading.Monitor.Exit(this);
+                System.Threading.Monitor.Exit(provider);
             }
+        }
+    }
+    
+    internal sealed partial class __CallBack_EventProvider
+    {
+        
+        public void Finalize()
+        {
+            EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__CallBack_SinkHelper tempSinkHelper) => tempSinkHelper.m_dwCookie);
         }
     }
     
     internal sealed partial class __VoiceButton_EventProvider
     {
         
-        /// <summary>
-        /// Unadvises every sink still attached, of every event, and releases the connection point,
-        /// so that a later add looks it up again. With nothing attached it does nothing.
-        /// </summary>
         public void Finalize()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_ConnectionPoint != null))
-                {
-                    foreach (__VoiceButton_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
-                    {
-                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                    }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__VoiceButton_SinkHelper tempSinkHelper) => tempSinkHelper.m_dwCookie);
         }
     }
     
     internal sealed partial class __VoiceList_EventProvider
     {
         
-        /// <summary>
-        /// Unadvises every sink still attached, of every event, and releases the connection point,
-        /// so that a later add looks it up again. With nothing attached it does nothing.
-        /// </summary>
         public void Finalize()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_ConnectionPoint != null))
-                {
-                    foreach (__VoiceList_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
-                    {
-                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                    }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviders.UnadviseAll(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, (__VoiceList_SinkHelper tempSinkHelper) => tempSinkHelper.m_dwCookie);
         }
     }
 }
