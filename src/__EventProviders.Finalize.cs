@@ -8,6 +8,8 @@ namespace PriveVan
     
     /// <summary>
     /// The body of every event provider's Finalize, called with the provider's own fields.
+    /// Finalize is the provider's own method, not a destructor: Dispose's this.Finalize() calls
+    /// it (so there is no error CS0245), and the build warns CS0465 once for each provider.
     /// </summary>
     internal static class EventProviders
     {
