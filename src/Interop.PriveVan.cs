@@ -24,18 +24,18 @@ namespace PriveVan {
 		/// The arguments are passed by reference so a handler's changes to them reach the control
 		/// after the call returns.
 		/// </summary>
-		public void KeyBack (ref string  a, ref bool  b) {
+		public void KeyBack (ref string  KeyInfo, ref bool  Exec) {
 			// With no handler attached the event is dropped and the arguments go back to the
 			// control unchanged.
-			if (m_KeyBackDelegate != null) m_KeyBackDelegate (ref a, ref b);
+			if (m_KeyBackDelegate != null) m_KeyBackDelegate (ref KeyInfo, ref Exec);
 		}
 		public __CallBack_VoiceBackEventHandler m_VoiceBackDelegate;
 		/// <summary>
 		/// Only one delegate is held per event, so attaching a handler means combining it into this
 		/// field, not replacing the field.
 		/// </summary>
-		public void VoiceBack (ref VoiceInfomation  a, ref bool  b) {
-			if (m_VoiceBackDelegate != null) m_VoiceBackDelegate (ref a, ref b);
+		public void VoiceBack (ref VoiceInfomation  VoiceInfo, ref bool  Exec) {
+			if (m_VoiceBackDelegate != null) m_VoiceBackDelegate (ref VoiceInfo, ref Exec);
 		}
 
 		public int m_dwCookie;
@@ -86,16 +86,16 @@ namespace PriveVan {
 		/// The key code comes in by reference, so a handler can alter it before the control
 		/// processes it.
 		/// </summary>
-		public void KeyPress (ref short  a) {
-			if (m_KeyPressDelegate != null) m_KeyPressDelegate (ref a);
+		public void KeyPress (ref short  KeyAscii) {
+			if (m_KeyPressDelegate != null) m_KeyPressDelegate (ref KeyAscii);
 		}
 		public __VoiceList_KeyUpEventHandler m_KeyUpDelegate;
-		public void KeyUp (ref short  a, ref short  b) {
-			if (m_KeyUpDelegate != null) m_KeyUpDelegate (ref a, ref b);
+		public void KeyUp (ref short  KeyCode, ref short  Shift) {
+			if (m_KeyUpDelegate != null) m_KeyUpDelegate (ref KeyCode, ref Shift);
 		}
 		public __VoiceList_KeyDownEventHandler m_KeyDownDelegate;
-		public void KeyDown (ref short  a, ref short  b) {
-			if (m_KeyDownDelegate != null) m_KeyDownDelegate (ref a, ref b);
+		public void KeyDown (ref short  KeyCode, ref short  Shift) {
+			if (m_KeyDownDelegate != null) m_KeyDownDelegate (ref KeyCode, ref Shift);
 		}
 		public __VoiceList_DblClickEventHandler m_DblClickDelegate;
 		public void DblClick () {
@@ -132,16 +132,16 @@ namespace PriveVan {
 
 #region event handler
 		public __VoiceEdit_KeyPressEventHandler m_KeyPressDelegate;
-		public void KeyPress (ref short  a) {
-			if (m_KeyPressDelegate != null) m_KeyPressDelegate (ref a);
+		public void KeyPress (ref short  KeyAscii) {
+			if (m_KeyPressDelegate != null) m_KeyPressDelegate (ref KeyAscii);
 		}
 		public __VoiceEdit_KeyUpEventHandler m_KeyUpDelegate;
-		public void KeyUp (ref short  a, ref short  b) {
-			if (m_KeyUpDelegate != null) m_KeyUpDelegate (ref a, ref b);
+		public void KeyUp (ref short  KeyCode, ref short  Shift) {
+			if (m_KeyUpDelegate != null) m_KeyUpDelegate (ref KeyCode, ref Shift);
 		}
 		public __VoiceEdit_KeyDownEventHandler m_KeyDownDelegate;
-		public void KeyDown (ref short  a, ref short  b) {
-			if (m_KeyDownDelegate != null) m_KeyDownDelegate (ref a, ref b);
+		public void KeyDown (ref short  KeyCode, ref short  Shift) {
+			if (m_KeyDownDelegate != null) m_KeyDownDelegate (ref KeyCode, ref Shift);
 		}
 		public __VoiceEdit_ClickEventHandler m_ClickDelegate;
 		public void Click () {
