@@ -170,9 +170,9 @@ namespace PriveVan
         /// Only stores the container; the cast fails at once for an object without
         /// IConnectionPointContainer, while null fails on the first add.
         /// </summary>
-        public __CallBack_EventProvider(object connectionPointContainer_Renamed)
+        public __CallBack_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer_Renamed));
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
         public void Dispose()

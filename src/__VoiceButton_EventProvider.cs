@@ -101,9 +101,9 @@ namespace PriveVan
         /// No connection is made until a handler is added; a null container fails on that first
         /// add.
         /// </summary>
-        public __VoiceButton_EventProvider(object connectionPointContainer_Renamed)
+        public __VoiceButton_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer_Renamed));
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
         public void Dispose()

@@ -418,9 +418,9 @@ namespace PriveVan
         /// fails at once for an object without IConnectionPointContainer. Null passes here and
         /// fails only on the first add, inside Init.
         /// </summary>
-        public __VoiceList_EventProvider(object connectionPointContainer_Renamed)
+        public __VoiceList_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer_Renamed));
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
         public void Dispose()
