@@ -24,12 +24,10 @@ namespace PriveVan
     /// </summary>
     private void Init()
     {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
       // The GUID names the outgoing event interface of this control. Each provider class passes
       // its own.
-      Guid g0 = new Guid(new byte[] { 102, 155, 147, 246, 26, 101, 211, 17, 133, 21, 0, 64, 5, 55, 35, 68 });
-      m_ConnectionPointContainer.FindConnectionPoint(ref g0, out tempConnectionPoint);
-      m_ConnectionPoint = tempConnectionPoint;
+      Guid sourceInterfaceId = typeof(__VoiceEdit).GUID;
+      m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
       // A new list is built on every Init, so the list and the connection point are always set
       // together.
       m_aEventSinkHelpers = new ArrayList();
@@ -287,11 +285,9 @@ namespace PriveVan
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     private void Init()
     {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
       // This event interface GUID is the only setup difference from the other providers.
-      Guid g0 = new Guid(new byte[] { 83, 155, 147, 246, 26, 101, 211, 17, 133, 21, 0, 64, 5, 55, 35, 68 });
-      m_ConnectionPointContainer.FindConnectionPoint(ref g0, out tempConnectionPoint);
-      m_ConnectionPoint = tempConnectionPoint;
+      Guid sourceInterfaceId = typeof(__VoiceSelect).GUID;
+      m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
       m_aEventSinkHelpers = new ArrayList();
     }
     public void add_Click(__VoiceSelect_ClickEventHandler handler)
@@ -401,10 +397,8 @@ namespace PriveVan
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     private void Init()
     {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-      Guid g0 = new Guid(new byte[] { 74, 155, 147, 246, 26, 101, 211, 17, 133, 21, 0, 64, 5, 55, 35, 68 });
-      m_ConnectionPointContainer.FindConnectionPoint(ref g0, out tempConnectionPoint);
-      m_ConnectionPoint = tempConnectionPoint;
+      Guid sourceInterfaceId = typeof(__VoiceCheck).GUID;
+      m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
       m_aEventSinkHelpers = new ArrayList();
     }
     public void add_Click(__VoiceCheck_ClickEventHandler handler)
@@ -513,10 +507,8 @@ namespace PriveVan
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     private void Init()
     {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-      Guid g0 = new Guid(new byte[] { 177, 72, 88, 205, 226, 108, 211, 17, 133, 21, 0, 64, 5, 55, 35, 68 });
-      m_ConnectionPointContainer.FindConnectionPoint(ref g0, out tempConnectionPoint);
-      m_ConnectionPoint = tempConnectionPoint;
+      Guid sourceInterfaceId = typeof(__Voice).GUID;
+      m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
       m_aEventSinkHelpers = new ArrayList();
     }
     public __Voice_EventProvider(Object container)

@@ -25,10 +25,8 @@ namespace PriveVan
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
-            Guid tempGuid = new Guid(new byte[] { 70, 155, 147, 246, 26, 101, 211, 17, 133, 21, 0, 64, 5, 55, 35, 68 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            Guid sourceInterfaceId = typeof(__VoiceButton).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
