@@ -43,11 +43,9 @@ namespace PriveVan
         // Every handler gets its own sink and its own Advise cookie, even when the same delegate
         // is added twice. On this sink only the slot assigned below is non-null.
         __VoiceEdit_SinkHelper sinkHelper = new __VoiceEdit_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
         // The cookie stays on the sink so the matching remove can Unadvise exactly this
         // subscription.
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_KeyPressDelegate = handler;
         // The sink is recorded only after Advise returns. If Advise throws, the list is unchanged.
         m_aEventSinkHelpers.Add(sinkHelper);
@@ -100,9 +98,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceEdit_SinkHelper sinkHelper = new __VoiceEdit_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_KeyUpDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -141,9 +137,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceEdit_SinkHelper sinkHelper = new __VoiceEdit_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_KeyDownDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -182,9 +176,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceEdit_SinkHelper sinkHelper = new __VoiceEdit_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_ClickDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -223,9 +215,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceEdit_SinkHelper sinkHelper = new __VoiceEdit_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_ChangeDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -299,9 +289,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceSelect_SinkHelper sinkHelper = new __VoiceSelect_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_ClickDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -342,9 +330,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceSelect_SinkHelper sinkHelper = new __VoiceSelect_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_ChangeDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -408,9 +394,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceCheck_SinkHelper sinkHelper = new __VoiceCheck_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_ClickDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -451,9 +435,7 @@ namespace PriveVan
         if (m_ConnectionPoint == null)
           Init();
         __VoiceCheck_SinkHelper sinkHelper = new __VoiceCheck_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-        sinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_ChangeDelegate = handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }

@@ -56,9 +56,7 @@ namespace PriveVan
                         Init();
                     }
                     __CallBack_SinkHelper tempSinkHelper = new __CallBack_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_KeyBackDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -119,9 +117,7 @@ namespace PriveVan
                         Init();
                     }
                     __CallBack_SinkHelper tempSinkHelper = new __CallBack_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_VoiceBackDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }

@@ -45,9 +45,7 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceButton_SinkHelper tempSinkHelper = new __VoiceButton_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_ClickDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }

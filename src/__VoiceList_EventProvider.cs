@@ -60,12 +60,10 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceList_SinkHelper tempSinkHelper = new __VoiceList_SinkHelper();
-                    int tempCookie = 0;
                     // Advise runs before the helper is listed; if it throws, nothing is recorded
                     // and the finally block still releases the lock.
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     // This cookie is the only handle for unadvising this helper later.
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_KeyPressDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -134,9 +132,7 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceList_SinkHelper tempSinkHelper = new __VoiceList_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_KeyUpDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -192,9 +188,7 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceList_SinkHelper tempSinkHelper = new __VoiceList_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_KeyDownDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -250,9 +244,7 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceList_SinkHelper tempSinkHelper = new __VoiceList_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_DblClickDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -308,9 +300,7 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceList_SinkHelper tempSinkHelper = new __VoiceList_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_ClickDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -366,9 +356,7 @@ namespace PriveVan
                         Init();
                     }
                     __VoiceList_SinkHelper tempSinkHelper = new __VoiceList_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                    tempSinkHelper.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                     tempSinkHelper.m_EnterDownDelegate = value;
                     m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
